@@ -1,9 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Primitives;
 using System.Reflection;
 using NationalInstruments.Core;
 using NationalInstruments.Shell;
+using NationalInstruments.DigitalPatternEditor.Core.Addons;
+using NationalInstruments.DigitalPatternEditor.Core.Documents.DigitalScope;
+using NationalInstruments.DigitalPatternEditor.Core.ModelDefinition.PatternBasedDigital;
 
 internal static partial class ExportsDefinitions0
 {
@@ -74,5 +78,44 @@ internal static partial class ExportsDefinitions0
         // ExportDefinitionFactory contract and the XmlParserFactoryMethod contract resolve to the
         // same member.
         return new ExportDefinition[] { CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.e("ContractName", "ExportDefinitionFactory", "Metadata", StandardDictionaryGeneratorStub.e("ModelDefinitionType", "{http://www.ni.com/PatternBasedDigital}DigitalScopeDefinition", "XmlLocalName", new string[] { "DigitalScopeDefinition" }, "XmlNamespace", new string[] { "http://www.ni.com/PatternBasedDigital" }, "ExportTypeIdentity", "NationalInstruments.DigitalPatternEditor.Core.Documents.DigitalScope.DigitalScopeDefinition(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", MemberTypes.Method, "Accessors", 100669669)), CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.e("ModelDefinitionType", "{http://www.ni.com/PatternBasedDigital}DigitalScopeDefinition", "XmlLocalName", new string[] { "DigitalScopeDefinition" }, "XmlNamespace", new string[] { "http://www.ni.com/PatternBasedDigital" }, "ExportTypeIdentity", "NationalInstruments.DigitalPatternEditor.Core.Documents.DigitalScope.DigitalScopeDefinition(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", MemberTypes.Method, "Accessors", 100669669)) };
+    }
+    /// <summary>
+    /// Builds the Digital Scope document type, with the keys of the Burst Results type in dx.
+    /// </summary>
+    internal static IEnumerable<ExportDefinition> fc(ComposablePartDefinition part)
+    {
+        // No class of this assembly backs this document type, so its Accessors is 0.
+        return new ExportDefinition[] { CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Shell.IDocumentType", "Metadata", new Dictionary<string, object>(22) { { "Name", "Digital Scope" }, { "MenuName", "Digital Scope" }, { "ModelDefinitionType", DigitalScopeDefinition.QualifiedName }, { "RelativeImportance", 1.2 }, { "AutoCreatesProject", true }, { "CanEditInProject", true }, { "CanEditInProjectAtReadiness", CodeReadiness.Release }, { "SmallImage", "" }, { "LargeImage", "" }, { "CreateNewSmallImage", "" }, { "CreateNewSmallImageResourcePath", null }, { "CreateNewLargeImage", "" }, { "CreateNewLargeImageResourcePath", null }, { "PaletteImage", "" }, { "PaletteImageResourcePath", null }, { "UserCreatable", false }, { "UserAddable", UserAddableState.Default }, { "UserCreatableAtReadiness", CodeReadiness.Release }, { "CreateNewCommandParent", null }, { "ProvidesOverlayHelp", false }, { "Localizable", false }, { "ExportTypeIdentity", "NationalInstruments.Shell.IDocumentType" } }, "Accessors", 0)) };
+    }
+    /// <summary>
+    /// Describes the service factory for the digital scope document's project explorer items.
+    /// </summary>
+    internal static IEnumerable<ExportDefinition> fd(ComposablePartDefinition part)
+    {
+        // The list holds the ExportService contracts of DigitalScopeProjectExplorerService in the
+        // order they are written, the class itself first.
+        return new ExportDefinition[] { CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory", "Metadata", StandardDictionaryGeneratorStub.d("ProvidedInterface", new string[] { "NationalInstruments.DigitalPatternEditor.Core.Documents.DigitalScope.DigitalScopeProjectExplorerService,NationalInstruments.ProjectExplorer.IProjectItemInfo,NationalInstruments.SourceModel.IModelObserver,NationalInstruments.SourceModel.Envoys.ISourceFileLifetimeManagement,NationalInstruments.DigitalPatternEditor.Core.Documents.PatternBasedDigitalProjectItemInfoDefaultService,NationalInstruments.ProjectExplorer.ProjectItemInfoDefaultService,NationalInstruments.ProjectExplorer.ProjectItemEnvoyService,NationalInstruments.SourceModel.Envoys.EnvoyService" }, "BindsToModelDefinitionType", new string[] { DigitalScopeDefinition.QualifiedName }, "ExportTypeIdentity", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"), "Accessors", typeof(DigitalScopeProjectExplorerService).MetadataToken)) };
+    }
+    /// <summary>
+    /// Exports the digital scope project initialization under its own type and under
+    /// IProjectInitialization, both resolving to the same class.
+    /// </summary>
+    internal static IEnumerable<ExportDefinition> fe(ComposablePartDefinition part)
+    {
+        return new ExportDefinition[] { CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.DigitalPatternEditor.Core.Documents.DigitalScope.DigitalScopeProjectInitialization", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.DigitalPatternEditor.Core.Documents.DigitalScope.DigitalScopeProjectInitialization"), "Accessors", typeof(DigitalScopeProjectInitialization).MetadataToken)), CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.Envoys.IProjectInitialization", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.SourceModel.Envoys.IProjectInitialization"), "Accessors", typeof(DigitalScopeProjectInitialization).MetadataToken)) };
+    }
+    /// <summary>
+    /// Describes the add-ons helper, one shared instance per container.
+    /// </summary>
+    internal static IEnumerable<ExportDefinition> ff(ComposablePartDefinition part)
+    {
+        return new ExportDefinition[] { CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.DigitalPatternEditor.Core.Addons.AddonsHelper", "Metadata", StandardDictionaryGeneratorStub.c("ExportTypeIdentity", "NationalInstruments.DigitalPatternEditor.Core.Addons.AddonsHelper", "System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), "Accessors", typeof(AddonsHelper).MetadataToken)) };
+    }
+    /// <summary>
+    /// Describes the add-ons manager, one shared instance per container.
+    /// </summary>
+    internal static IEnumerable<ExportDefinition> fg(ComposablePartDefinition part)
+    {
+        return new ExportDefinition[] { CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.DigitalPatternEditor.Core.Addons.AddonsManager", "Metadata", StandardDictionaryGeneratorStub.c("ExportTypeIdentity", "NationalInstruments.DigitalPatternEditor.Core.Addons.AddonsManager", "System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), "Accessors", typeof(AddonsManager).MetadataToken)) };
     }
 }
