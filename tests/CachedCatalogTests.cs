@@ -10,15 +10,15 @@ public class CachedCatalogTests
     private const string DocumentAndFileType = "NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey";
     private const string DocumentType = "NationalInstruments.Shell.IDocumentType";
 
-    private readonly CachedAssemblyCatalog catalog = new CachedAssemblyCatalog(typeof(CachingStub0));
+    private static readonly CachedAssemblyCatalog catalog = new CachedAssemblyCatalog(typeof(CachingStub0));
 
-    private List<System.Tuple<ComposablePartDefinition, ExportDefinition>> Find(string contract)
+    internal static List<System.Tuple<ComposablePartDefinition, ExportDefinition>> Find(string contract)
     {
         var import = new ContractBasedImportDefinition(contract, null, null, ImportCardinality.ZeroOrMore, false, false, CreationPolicy.Any);
         return catalog.GetExports(import).ToList();
     }
 
-    private IEnumerable<IDictionary<string, object>> Metadata(string contract)
+    internal static IEnumerable<IDictionary<string, object>> Metadata(string contract)
     {
         return Find(contract).Select(found => found.Item2.Metadata);
     }
