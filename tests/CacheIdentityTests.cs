@@ -8,7 +8,7 @@ using Xunit;
 public class CacheIdentityTests
 {
     [Fact]
-    public void CatalogMetadataDescribesThisAssemblyAndItsCatalogType()
+    public void CacheIdentityDescribesThisAssemblyItsCatalogTypeAndTheClassSuffix()
     {
         IDictionary<string, object> metadata = CachingStub0.GetCatalogMetadata();
         var assembly = (IDictionary<string, object>)metadata["Assembly"];
@@ -21,13 +21,8 @@ public class CacheIdentityTests
         Assert.IsType<long>(assembly["TimeStamp"]);
         Assert.Equal(typeof(CachedAssemblyCatalog), metadata["System.ComponentModel.Composition.Caching.CatalogType"]);
         Assert.Equal(2, metadata.Count);
-    }
 
-    [Fact]
-    public void CatalogIdentifierIsTheSuffixOfTheCacheClassNames()
-    {
         string identifier = CachingStub0.GetCatalogIdentifier();
-
         Assert.Equal("0", identifier);
         Assert.EndsWith(identifier, nameof(CachingStub0));
         Assert.EndsWith(identifier, nameof(PartDefinitions0));
