@@ -116,8 +116,8 @@ internal static partial class ExportsDefinitions0
         hj.Add("Name", (object)"Timing Sheet");
         hj.Add("MenuName", (object)"Timing Sheet");
         hj.Add("ModelDefinitionType", (object)"TimingDefinition");
-        // 0.10300000000000001 is how the double nearest 0.103 prints, so it is the same value as
-        // 0.103.
+        // 0.10300000000000001 is the double that 0.1 + 0.003 gives, one step above the double
+        // nearest 0.103; it still sorts between Specifications' 0.102 and Pin Levels' 0.104.
         hj.Add("RelativeImportance", (object)0.10300000000000001);
         hj.Add("FileAssociationIcon", (object)"");
         // This is the extension written and recognised for timing sheets. RegistersFileExtension
