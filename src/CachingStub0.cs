@@ -28,11 +28,11 @@ public static class CachingStub0 {
     /// its imports or exports; each must point to a static method with exactly that signature,
     /// because the cast is not checked at run time.
     /// </summary>
-    internal static unsafe ComposablePartDefinition CreatePartDefinition(IDictionary<String, Object> partMetarId, IntPtr importFunc, IntPtr exportFunc) {
+    internal static unsafe ComposablePartDefinition CreatePartDefinition(IDictionary<String, Object> partMetadata, IntPtr importFunc, IntPtr exportFunc) {
         // A zero pointer becomes a null delegate rather than a wrapper, so the part factory
         // receives null when a part has no imports or no exports and can tell that apart from an
         // empty list.
-        return PartDefinitionFactory(partMetarId,
+        return PartDefinitionFactory(partMetadata,
                                     importFunc != IntPtr.Zero ? (Func<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(part => ((delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)importFunc)(part)) : null,
                                     exportFunc != IntPtr.Zero ? (Func<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(part => ((delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)exportFunc)(part)) : null);
     }

@@ -34,10 +34,10 @@ namespace NationalInstruments.DigitalPatternEditor.Core.Addons
             foreach (var _Addon in AddonsDictionary)
             {
                 Func<IAddonItem> addon = _Addon.Key;
-                string addonItemNum = _Addon.Value;
+                string addonItemName = _Addon.Value;
                 // Add throws if two items report the same add-on name, which would fail
                 // composition of this part.
-                AddonsInfo.Add(addon.Invoke().AddonName, addonItemNum);
+                AddonsInfo.Add(addon.Invoke().AddonName, addonItemName);
             }
             
         }
