@@ -2,19 +2,9 @@ internal static partial class ExportsDefinitions0 {
 
     /// <summary>
     /// Builds the single export that registers the Specifications document and its file type under
-    /// the ExportDocumentAndFileTypeKey contract. The method returns a one-element array whose only
-    /// slot is filled just before the return.
+    /// the ExportDocumentAndFileTypeKey contract, returned in a one-element array.
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> ExportsDefinitions1(System.ComponentModel.Composition.Primitives.ComposablePartDefinition part) {
-        // temp and result refer to the same array. The write through result[index] is therefore
-        // what the caller sees when temp is returned.
-        global::System.ComponentModel.Composition.Primitives.ExportDefinition[] temp = new global::System.ComponentModel.Composition.Primitives.ExportDefinition[1];
-        global::System.ComponentModel.Composition.Primitives.ExportDefinition[] result = temp;
-        int index = 0;
-        global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition partMoved = part;
-        string contractName = "ContractName";
-        string contractType = "NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey";
-        string metadataName = "Metadata";
         // The constructor argument is only an initial capacity. It matches the 33 entries added
         // below, so the table never resizes while being filled.
         global::System.Collections.Generic.Dictionary<string, object> metadata = new global::System.Collections.Generic.Dictionary<string, object>(33);
@@ -71,8 +61,8 @@ internal static partial class ExportsDefinitions0 {
         // Every entry above must reach this call, and the Dictionary is sized for exactly 33 of
         // them. When adding a key, raise the capacity to match. Use a new key name, because
         // Dictionary.Add throws ArgumentException on a key that is already present.
-        result[index] = CachingStub0.CreateExportDefinition(partMoved, StandardDictionaryGeneratorStub.d(contractName, contractType, metadataName, metadata, "Accessors", ((int)(33554695))));
-        return temp;
+        return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
+                CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey", "Metadata", metadata, "Accessors", 33554695))};
     }
 
     /// <summary>
@@ -97,13 +87,6 @@ internal static partial class ExportsDefinitions0 {
     /// file-extension entries and is marked neither user-creatable nor auto-creating a project.
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> ExportsDefinitions3(System.ComponentModel.Composition.Primitives.ComposablePartDefinition part) {
-        global::System.ComponentModel.Composition.Primitives.ExportDefinition[] temp = new global::System.ComponentModel.Composition.Primitives.ExportDefinition[1];
-        global::System.ComponentModel.Composition.Primitives.ExportDefinition[] result = temp;
-        int index = 0;
-        global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition partMoved = part;
-        string contractName = "ContractName";
-        string contractType = "NationalInstruments.Shell.IDocumentType";
-        string metadataName = "Metadata";
         global::System.Collections.Generic.Dictionary<string, object> metadata = new global::System.Collections.Generic.Dictionary<string, object>(22);
         metadata.Add("Name", "Project Properties");
         metadata.Add("MenuName", "Project Properties");
@@ -131,8 +114,8 @@ internal static partial class ExportsDefinitions0 {
         metadata.Add("ExportTypeIdentity", "NationalInstruments.Shell.IDocumentType");
         // The capacity of 22 equals the number of Add calls above. Keep the two in step when keys
         // are added or removed. A repeated key makes Add throw before any export is created.
-        result[index] = CachingStub0.CreateExportDefinition(partMoved, StandardDictionaryGeneratorStub.d(contractName, contractType, metadataName, metadata, "Accessors", ((int)(33554701))));
-        return temp;
+        return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
+                CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Shell.IDocumentType", "Metadata", metadata, "Accessors", 33554701))};
     }
 
     /// <summary>
@@ -227,13 +210,6 @@ internal static partial class ExportsDefinitions0 {
     /// for one, which keeps the two document kinds described the same way.
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> ExportsDefinitions10(System.ComponentModel.Composition.Primitives.ComposablePartDefinition part) {
-        global::System.ComponentModel.Composition.Primitives.ExportDefinition[] temp = new global::System.ComponentModel.Composition.Primitives.ExportDefinition[1];
-        global::System.ComponentModel.Composition.Primitives.ExportDefinition[] result = temp;
-        int index = 0;
-        global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition partMoved = part;
-        string contractName = "ContractName";
-        string contractType = "NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey";
-        string metadataName = "Metadata";
         global::System.Collections.Generic.Dictionary<string, object> metadata = new global::System.Collections.Generic.Dictionary<string, object>(33);
         metadata.Add("Name", "Pin Map");
         metadata.Add("MenuName", "Pin Map");
@@ -270,8 +246,8 @@ internal static partial class ExportsDefinitions0 {
         metadata.Add("Localizable", false);
         metadata.Add("Targetable", true);
         metadata.Add("ExportTypeIdentity", "NationalInstruments.DigitalPatternEditor.Core.Documents.PinMap.PinMapDocumentType");
-        result[index] = CachingStub0.CreateExportDefinition(partMoved, StandardDictionaryGeneratorStub.d(contractName, contractType, metadataName, metadata, "Accessors", ((int)(33554712))));
-        return temp;
+        return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
+                CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey", "Metadata", metadata, "Accessors", 33554712))};
     }
 
     /// <summary>
