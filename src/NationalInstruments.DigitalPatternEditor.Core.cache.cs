@@ -36,19 +36,12 @@ internal static partial class ExportsDefinitions0
         };
     }
     /// <summary>
-    /// Builds the single document-and-file-type export for the System View document. The array has
-    /// room for exactly one export, written at index 0 and returned. The metadata dictionary is
+    /// Builds the single document-and-file-type export for the System View document, returned in a
+    /// one-element array. The metadata dictionary is
     /// pre-sized to 33, one slot for each key added below. Adding a key only makes the dictionary
     /// grow, but Add throws on a duplicate key, so every key must appear once.
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> ei(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition) {
-            System.ComponentModel.Composition.Primitives.ExportDefinition[] exports = new System.ComponentModel.Composition.Primitives.ExportDefinition[1];
-            System.ComponentModel.Composition.Primitives.ExportDefinition[] target = exports;
-            int index = 0;
-            System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner = partDefinition;
-            string contractNameKey = "ContractName";
-            string contractName = "NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey";
-            string metadataKey = "Metadata";
             System.Collections.Generic.Dictionary<string, object> metadata = new System.Collections.Generic.Dictionary<string, object>(33);
             metadata.Add("Name", (object)"System View");
             metadata.Add("MenuName", (object)"System View");
@@ -106,8 +99,7 @@ internal static partial class ExportsDefinitions0
             metadata.Add("ExportTypeIdentity", (object)"NationalInstruments.DigitalPatternEditor.Core.Documents.SystemInfo.SystemInfoDocumentType");
             // Accessors 33554774 is passed next to the contract name and metadata, outside the
             // metadata dictionary itself.
-            target[index] = CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d(contractNameKey, contractName, metadataKey, metadata, "Accessors", (object)33554774));
-            return exports;
+            return new System.ComponentModel.Composition.Primitives.ExportDefinition[] { CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey", "Metadata", metadata, "Accessors", 33554774)) };
         }
     /// <summary>
     /// The envoy factory for SystemViewDefinition models, with the same interface list as the Tdr
@@ -149,13 +141,6 @@ internal static partial class ExportsDefinitions0
     /// type identity differ, and the two lists should be kept in step.
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> em(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition) {
-            System.ComponentModel.Composition.Primitives.ExportDefinition[] exports = new System.ComponentModel.Composition.Primitives.ExportDefinition[1];
-            System.ComponentModel.Composition.Primitives.ExportDefinition[] target = exports;
-            int index = 0;
-            System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner = partDefinition;
-            string contractNameKey = "ContractName";
-            string contractName = "NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey";
-            string metadataKey = "Metadata";
             System.Collections.Generic.Dictionary<string, object> metadata = new System.Collections.Generic.Dictionary<string, object>(33);
             metadata.Add("Name", (object)"Shmoo");
             metadata.Add("MenuName", (object)"Shmoo");
@@ -194,7 +179,6 @@ internal static partial class ExportsDefinitions0
             metadata.Add("ExportTypeIdentity", (object)"NationalInstruments.DigitalPatternEditor.Core.Documents.Shmoo.ShmooDocumentType");
             // Accessors 33554789 identifies this export. Shmoo's definition and envoy factory use
             // 33554786 and 33554787.
-            target[index] = CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d(contractNameKey, contractName, metadataKey, metadata, "Accessors", (object)33554789));
-            return exports;
+            return new System.ComponentModel.Composition.Primitives.ExportDefinition[] { CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey", "Metadata", metadata, "Accessors", 33554789)) };
         }
 }
