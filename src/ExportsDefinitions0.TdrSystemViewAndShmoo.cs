@@ -70,9 +70,7 @@ internal static partial class ExportsDefinitions0
             metadata.Add("CommandLineArguments", (object)"openDocument {0}");
             metadata.Add("AutoCreatesProject", (object)true);
             metadata.Add("CanEditInProject", (object)true);
-            // CodeReadiness 0 is cast from an integer rather than named, so its meaning depends on
-            // that enum's definition. The same cast is repeated for UserCreatableAtReadiness.
-            metadata.Add("CanEditInProjectAtReadiness", (object)(NationalInstruments.Core.CodeReadiness)0);
+            metadata.Add("CanEditInProjectAtReadiness", NationalInstruments.Core.CodeReadiness.Release);
             // Each image value is an XML CachedImage element holding the pack URI of the resource
             // together with the embedded image data. SmallImage and CreateNewSmallImage carry
             // identical content, as do the two large images. If an icon resource is replaced,
@@ -88,8 +86,8 @@ internal static partial class ExportsDefinitions0
             // key present with a null value. CreateNewCommandParent is handled the same way.
             metadata.Add("PaletteImageResourcePath", (object)null);
             metadata.Add("UserCreatable", (object)true);
-            metadata.Add("UserAddable", (object)(NationalInstruments.Shell.UserAddableState)0);
-            metadata.Add("UserCreatableAtReadiness", (object)(NationalInstruments.Core.CodeReadiness)0);
+            metadata.Add("UserAddable", NationalInstruments.Shell.UserAddableState.Default);
+            metadata.Add("UserCreatableAtReadiness", NationalInstruments.Core.CodeReadiness.Release);
             metadata.Add("CreateNewCommandParent", (object)null);
             metadata.Add("ProvidesOverlayHelp", (object)false);
             metadata.Add("Localizable", (object)false);
@@ -160,7 +158,7 @@ internal static partial class ExportsDefinitions0
             metadata.Add("CommandLineArguments", (object)"openDocument {0}");
             metadata.Add("AutoCreatesProject", (object)true);
             metadata.Add("CanEditInProject", (object)true);
-            metadata.Add("CanEditInProjectAtReadiness", (object)(NationalInstruments.Core.CodeReadiness)0);
+            metadata.Add("CanEditInProjectAtReadiness", NationalInstruments.Core.CodeReadiness.Release);
             metadata.Add("SmallImage", (object)"<?xml version=\"1.0\" encoding=\"utf-16\"?>\r\n<CachedImage Uri=\"pack://application:,,,/NationalInstruments.DigitalPatternEditor.Core, Version=5.2.0.0, Culture=neutral, PublicKeyToken=2eaa5af0834e221d;component/Resources/ShmooDoc_16x16.png\"><![CDATA[iVBORw0KGgoAAAANSUhEUgAAABAAAAAQCAYAAAAf8/9hAAAAAXNSR0IArs4c6QAAAARnQU1BAACxjwv8YQUAAAAJcEhZcwAADsMAAA7DAcdvqGQAAAB8SURBVDhPrZFBEoAgCEWp6bJt2nSONm06bg2MOMR8DKu3UBnlCUpfGXiYl/WUqJNj3yT/lUBzRokKXoTE8LJfK9ANu2bs2lIF0QGlPpjjVoHCMk6IkixQwPgWIkKBRUVImhK0WpnKHGJvRKJUBS26BOhRpSS0kSHzzQ8QXSSKQKmhjasYAAAAAElFTkSuQmCC]]></CachedImage>");
             metadata.Add("LargeImage", (object)"<?xml version=\"1.0\" encoding=\"utf-16\"?>\r\n<CachedImage Uri=\"pack://application:,,,/NationalInstruments.DigitalPatternEditor.Core, Version=5.2.0.0, Culture=neutral, PublicKeyToken=2eaa5af0834e221d;component/Resources/ShmooDoc_32x32.png\"><![CDATA[iVBORw0KGgoAAAANSUhEUgAAACAAAAAgCAYAAABzenr0AAAAAXNSR0IArs4c6QAAAARnQU1BAACxjwv8YQUAAAAJcEhZcwAADsMAAA7DAcdvqGQAAACnSURBVFhH7ZMxDoAgDEXReFkXF8/h4uJxNSXUmGpTIAZq8S0ImNA++K55ujC6cZr38FmEbV382b2faQAMlLBAz6lugC1AMiLtI9J//xuobmAI4w1qA3PLrSO4T9c59KWA3lEq0Hls90B1A2elsV2ndPcEfSPfM0BJNaLOwGsFQGdXizin6xQ7BuBOcxLy/RRwcDbwHHspyMVuAVL+EbspkFCTgtZx7gD/EGnm0suSSwAAAABJRU5ErkJggg==]]></CachedImage>");
             metadata.Add("CreateNewSmallImage", (object)"<?xml version=\"1.0\" encoding=\"utf-16\"?>\r\n<CachedImage Uri=\"pack://application:,,,/NationalInstruments.DigitalPatternEditor.Core, Version=5.2.0.0, Culture=neutral, PublicKeyToken=2eaa5af0834e221d;component/Resources/ShmooDoc_16x16.png\"><![CDATA[iVBORw0KGgoAAAANSUhEUgAAABAAAAAQCAYAAAAf8/9hAAAAAXNSR0IArs4c6QAAAARnQU1BAACxjwv8YQUAAAAJcEhZcwAADsMAAA7DAcdvqGQAAAB8SURBVDhPrZFBEoAgCEWp6bJt2nSONm06bg2MOMR8DKu3UBnlCUpfGXiYl/WUqJNj3yT/lUBzRokKXoTE8LJfK9ANu2bs2lIF0QGlPpjjVoHCMk6IkixQwPgWIkKBRUVImhK0WpnKHGJvRKJUBS26BOhRpSS0kSHzzQ8QXSSKQKmhjasYAAAAAElFTkSuQmCC]]></CachedImage>");
@@ -170,8 +168,8 @@ internal static partial class ExportsDefinitions0
             metadata.Add("PaletteImage", (object)"");
             metadata.Add("PaletteImageResourcePath", (object)null);
             metadata.Add("UserCreatable", (object)true);
-            metadata.Add("UserAddable", (object)(NationalInstruments.Shell.UserAddableState)0);
-            metadata.Add("UserCreatableAtReadiness", (object)(NationalInstruments.Core.CodeReadiness)0);
+            metadata.Add("UserAddable", NationalInstruments.Shell.UserAddableState.Default);
+            metadata.Add("UserCreatableAtReadiness", NationalInstruments.Core.CodeReadiness.Release);
             metadata.Add("CreateNewCommandParent", (object)null);
             metadata.Add("ProvidesOverlayHelp", (object)false);
             metadata.Add("Localizable", (object)false);
